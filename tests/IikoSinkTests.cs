@@ -1,0 +1,31 @@
+using System;
+using System.IO;
+using Serilog;
+using Xunit;
+
+namespace Plugin.Extension.Tests
+{
+    public class IikoSinkTests
+    {
+        private static string HostLog(Action<ILogger> log, IFormatProvider formatProvider = null)
+        {
+            var output = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(output);
+            log(new LoggerConfiguration().MinimumLevel.Verbose().WriteTo.IikoSink(formatProvider).CreateLogger());
+            Console.SetOut(console);
+            return output.ToString().TrimEnd();
+        }
+
+        [Fact]
+        public void RoutesEachLevelToItsHostMethod()
+        {
+            Assert.Equal("Error: failed 7 System.Exception: boom", HostLog(l => l.Error(new Exception("boom"), "failed {Id}", 7)));
+            Assert.Equal("Error: failed \"x\"", HostLog(l => l.Error("failed {Id}", "x")));
+            Assert.Equal("Info: hi", HostLog(l => l.Information("hi")));
+            Assert.Equal("Warn: w", HostLog(l => l.Warning("w")));
+            Assert.Equal("Warn: f", HostLog(l => l.Fatal("f")));
+            Assert.Equal("Warn: d", HostLog(l => l.Debug("d")));
+        }
+    }
+}
