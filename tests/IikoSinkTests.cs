@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using Serilog;
 using Xunit;
@@ -26,6 +27,22 @@ namespace Plugin.Extension.Tests
             Assert.Equal("Warn: w", HostLog(l => l.Warning("w")));
             Assert.Equal("Warn: f", HostLog(l => l.Fatal("f")));
             Assert.Equal("Warn: d", HostLog(l => l.Debug("d")));
+        }
+
+        [Fact]
+        public void RendersWithGivenProviderElseCurrentCulture()
+        {
+            Assert.Equal("Info: 1,5", HostLog(l => l.Information("{V}", 1.5), new CultureInfo("de-DE")));
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                Assert.Equal("Info: 2,5", HostLog(l => l.Information("{V}", 2.5)));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Resto.Front.Api;
 using Serilog.Core;
 using Serilog.Events;
@@ -18,7 +19,7 @@ namespace Plugin.Extension.LogEventSinks
 
         public void Emit(LogEvent logEvent)
         {
-            var message = logEvent.RenderMessage(_formatProvider);
+            var message = logEvent.RenderMessage(_formatProvider ?? CultureInfo.CurrentCulture);
             // Checked before the plain Error branch so the exception reaches the host log instead
             // of being dropped.
             if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
