@@ -25,7 +25,8 @@ namespace Plugin.Extension.Tests
             Assert.Equal("Error: failed \"x\"", HostLog(l => l.Error("failed {Id}", "x")));
             Assert.Equal("Info: hi", HostLog(l => l.Information("hi")));
             Assert.Equal("Warn: w", HostLog(l => l.Warning("w")));
-            Assert.Equal("Warn: f", HostLog(l => l.Fatal("f")));
+            Assert.Equal("Error: f", HostLog(l => l.Fatal("f")));
+            Assert.Equal("Error: f System.Exception: x", HostLog(l => l.Fatal(new Exception("x"), "f")));
             Assert.Equal("Warn: d", HostLog(l => l.Debug("d")));
         }
 

@@ -20,15 +20,15 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider ?? CultureInfo.CurrentCulture);
-            // Checked before the plain Error branch so the exception reaches the host log instead
-            // of being dropped.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal. Checked before the plain Error branch so the exception reaches the
+            // host log instead of being dropped.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
                 return;
@@ -40,7 +40,7 @@ namespace Plugin.Extension.LogEventSinks
                 return;
             }
 
-            // Fatal, Debug, Verbose and Warning events all end up here.
+            // Debug, Verbose and Warning events all end up here.
             PluginContext.Log.Warn(message);
         }
     }
